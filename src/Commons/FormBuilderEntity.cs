@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompanySvc.Commons;
+
+public class FormBuilderEntity
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompanySvc.Enums;
+
+public enum CompanyChecklistItemEnum
+{
+}

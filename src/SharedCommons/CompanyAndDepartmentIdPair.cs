@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompanySvc.SharedCommons;
+
+public class CompanyAndDepartmentIdPair
+{
+}

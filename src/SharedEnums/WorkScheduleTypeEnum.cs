@@ -1,0 +1,5 @@
+namespace ZENVELIX.CompanySvc.SharedEnums;
+
+public enum WorkScheduleTypeEnum
+{
+}
