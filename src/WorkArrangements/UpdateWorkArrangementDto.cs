@@ -5,8 +5,8 @@ using ZENVELIX.Common.Objects.Shared;
 namespace ZENVELIX.CompanySvc.WorkArrangements;
 
 /// <summary>
-/// Only the collection matching WorkArrangementOption can hold a value; the setters null the
-/// others.
+/// Only the collection matching WorkArrangementOption can hold a value; the getters return null
+/// for the others.
 /// </summary>
 public class UpdateWorkArrangementDto
 {
@@ -17,21 +17,13 @@ public class UpdateWorkArrangementDto
         
     };
     /// <summary>
-    /// Order matters: WorkArrangementOption must be set before Fixed, or the value is dropped to
-    /// null. A serializer that reads Fixed first therefore loses it.
+    /// Read as null unless WorkArrangementOption is Fixed, whichever of the two is set first.
     /// </summary>
     public ICollection<Fixed> Fixed
     {
-        get => _Fixed;
+        get => WorkArrangementOption ==  WorkArrangementOptionEnum.Fixed ? _Fixed : null;
         set {
-            if (WorkArrangementOption ==  WorkArrangementOptionEnum.Fixed)
-            {
-                _Fixed = value;
-            }
-            else
-            {
-                _Fixed = null;
-            }
+            _Fixed = value;
         } 
     }
 
@@ -40,41 +32,25 @@ public class UpdateWorkArrangementDto
         
     };
     /// <summary>
-    /// Same rule as Fixed: kept only when the option is already Flexible when this setter runs,
-    /// otherwise stored as null.
+    /// Same rule as Fixed: read as null unless the option is Flexible.
     /// </summary>
     public ICollection<Flexible> Flexible
     {
-        get => _Flexible;
+        get => WorkArrangementOption ==  WorkArrangementOptionEnum.Flexible ? _Flexible : null;
         set {
-            if (WorkArrangementOption ==  WorkArrangementOptionEnum.Flexible)
-            {
-                _Flexible = value;
-            }
-            else
-            {
-                _Flexible = null;
-            }
+            _Flexible = value;
         } 
     }
 
     private Weekly _Weekly;
     /// <summary>
-    /// Weekly starts as null, unlike the two lists, and is kept only when the option is Weekly at
-    /// set time.
+    /// Weekly starts as null, unlike the two lists, and is read as null unless the option is Weekly.
     /// </summary>
     public Weekly Weekly
     {
-        get => _Weekly;
+        get => WorkArrangementOption ==  WorkArrangementOptionEnum.Weekly ? _Weekly : null;
         set {
-            if (WorkArrangementOption ==  WorkArrangementOptionEnum.Weekly)
-            {
-                _Weekly = value;
-            }
-            else
-            {
-                _Weekly = null;
-            }
+            _Weekly = value;
         } 
     }
 }

@@ -22,11 +22,11 @@ public class UpdateWorkArrangementDtoTests
     }
 
     [Fact]
-    public void A_collection_read_before_the_option_ends_up_null()
+    public void A_collection_read_before_the_option_is_kept()
     {
         var dto = Read("""{ "weekly": {}, "fixed": [ {} ], "workArrangementOption": 3 }""");
 
-        Assert.Null(dto.Weekly);
+        Assert.NotNull(dto.Weekly);
         Assert.Null(dto.Fixed);
     }
 }
