@@ -11,7 +11,7 @@ namespace ZENVELIX.CompanySvc.Departments
             // Same short code pattern as department create.
             RuleFor(x => x.ShortCode)
                .Matches("^[A-Z0-9]{2,5}$")
-               .WithMessage(value => localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
+               .WithMessage((dto, value) => localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
         }
     }
 }

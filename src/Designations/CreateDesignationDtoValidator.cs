@@ -11,11 +11,11 @@ namespace ZENVELIX.CompanySvc.Designations
             // Two to five uppercase letters or digits, e.g. "HR01"; lowercase "hr01" fails.
             RuleFor(x => x.ShortCode)
                .Matches("^[A-Z0-9]{2,5}$")
-               .WithMessage(value => localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
+               .WithMessage((dto, value) => localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
 
             RuleFor(x => x.MailAlias)
                 .Matches(@"^[^@\s]+@[^@\s]+\.[^@\s]+$")
-                .WithMessage(value => localizer["CompanySvc:00055", localizer["Label:MailAlias"], value]);
+                .WithMessage((dto, value) => localizer["CompanySvc:00055", localizer["Label:MailAlias"], value]);
         }
     }
 }

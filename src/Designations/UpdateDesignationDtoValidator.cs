@@ -12,11 +12,11 @@ namespace ZENVELIX.CompanySvc.Designations
             // would refuse.
             RuleFor(x => x.ShortCode)
                .Matches("^[A-Z0-9]{2,5}$")
-               .WithMessage(value => localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
+               .WithMessage((dto, value) => localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
 
             RuleFor(x => x.MailAlias)
                 .Matches(@"^[^@\s]+@[^@\s]+\.[^@\s]+$")
-                .WithMessage(value => localizer["CompanySvc:00055", localizer["Label:MailAlias"], value]);
+                .WithMessage((dto, value) => localizer["CompanySvc:00055", localizer["Label:MailAlias"], value]);
         }
     }
 }

@@ -11,7 +11,7 @@ public class CreateWorkLocationDtoValidator : AbstractValidator<CreateWorkLocati
         // ShortCode must be 2 to 5 uppercase letters or digits, for example "HQ01"; lowercase or
         // "A" fails. A null value skips the Matches check.
         RuleFor(x => x.ShortCode)
-            .Matches("^[A-Z0-9]{2,5}$").WithMessage(value =>
+            .Matches("^[A-Z0-9]{2,5}$").WithMessage((dto, value) =>
                 localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
     }
 }

@@ -11,7 +11,7 @@ public class UpdateWorkLocationDtoValidator : AbstractValidator<UpdateWorkLocati
         // Same short code rule as create: 2 to 5 uppercase letters or digits, with null not
         // checked.
         RuleFor(x => x.ShortCode)
-            .Matches("^[A-Z0-9]{2,5}$").WithMessage(value =>
+            .Matches("^[A-Z0-9]{2,5}$").WithMessage((dto, value) =>
                 localizer["CompanySvc:00054", localizer["Label:ShortCode"], value]);
     }
 }
