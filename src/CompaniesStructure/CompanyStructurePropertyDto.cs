@@ -11,7 +11,7 @@ namespace ZENVELIX.CompanySvc.CompaniesStructure
     public class CompanyStructurePropertyDto
     {
         /// <summary>
-        /// Has no doc comment. It marks whether the structure has been set at all.
+        /// Marks whether the structure has been set at all.
         /// </summary>
         public bool CompanyStructureConfigured { get; set; }
         /// <summary>
@@ -87,7 +87,7 @@ namespace ZENVELIX.CompanySvc.CompaniesStructure
             // passes, 0 included.
             RuleFor(x => x.AllowedUnitLevels)
                 .GreaterThan(0)
-                .LessThanOrEqualTo(3)
+                .LessThanOrEqualTo(CompanySvcValidationConsts.UnitTypeLevelLimit)
                 .When(x => x.UnitsAllowed);
             // Each structure is checked only when units are allowed. Duplicate levels, and levels
             // above AllowedUnitLevels, are not rejected here.
@@ -106,7 +106,7 @@ namespace ZENVELIX.CompanySvc.CompaniesStructure
         {
             RuleFor(x => x.Level)
                 .GreaterThan(0)
-                .LessThanOrEqualTo(3);
+                .LessThanOrEqualTo(CompanySvcValidationConsts.UnitTypeLevelLimit);
         }
     }
 
