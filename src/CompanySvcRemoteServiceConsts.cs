@@ -9,6 +9,6 @@ public class CompanySvcRemoteServiceConsts
     /// <summary>
     /// Module name, kept equal to the remote service name.
     /// </summary>
-    public const string ModuleName = ("CompanySvc");
+    public const string ModuleName = "CompanySvc";
 
 }
