@@ -57,7 +57,7 @@ namespace ZENVELIX.CompanySvc.Departments
             // failure back to its spreadsheet row. An empty list yields an empty result. A null
             // list throws ArgumentNullException.
             return importData
-                .Select((dept, index) => ValidateDesignation(dept, index))
+                .Select((designation, index) => ValidateDesignation(designation, index))
                 .Where(result => !result.Value.Status) // Keep only failed validations
                 .ToList();
         }
@@ -65,23 +65,23 @@ namespace ZENVELIX.CompanySvc.Departments
         /// <summary>
         /// Validates a single designation and returns a status with index
         /// </summary>
-        /// <param name="dept">Designation to validate</param>
+        /// <param name="designation">Designation to validate</param>
         /// <param name="index">Index of the designation in the original collection</param>
         /// <returns>KeyValue pair containing index and validation result</returns>
-        private static KeyValuePair<int, DesignationImportResultDto> ValidateDesignation(CreateSimpleDesignationDto dept, int index)
+        private static KeyValuePair<int, DesignationImportResultDto> ValidateDesignation(CreateSimpleDesignationDto designation, int index)
         {
             // Rows start as valid and stop at the first failed check, so each row reports only one
             // message.
             var result = new DesignationImportResultDto
             {
-                DesignationName = dept.DesignationName,
-                ShortCode = dept.ShortCode,
+                DesignationName = designation.DesignationName,
+                ShortCode = designation.ShortCode,
                 Status = true,
                 StatusMessage = "Valid"
             };
 
             // Validate designation name (required)
-            if (string.IsNullOrWhiteSpace(dept.DesignationName))
+            if (string.IsNullOrWhiteSpace(designation.DesignationName))
             {
                 result.Status = false;
                 result.StatusMessage = "Designation Name is mandatory.";
@@ -89,7 +89,7 @@ namespace ZENVELIX.CompanySvc.Departments
             }
 
             // Validate short code (required and length)
-            if (string.IsNullOrWhiteSpace(dept.ShortCode) || dept.ShortCode.Length < 2 || dept.ShortCode.Length > 5)
+            if (string.IsNullOrWhiteSpace(designation.ShortCode) || designation.ShortCode.Length < 2 || designation.ShortCode.Length > 5)
             {
                 result.Status = false;
                 result.StatusMessage = "ShortCode is mandatory and should be between 2 to 5 characters.";
@@ -97,12 +97,12 @@ namespace ZENVELIX.CompanySvc.Departments
             }
 
             // Validate mail alias if provided
-            if (!string.IsNullOrWhiteSpace(dept.MailAlias))
+            if (!string.IsNullOrWhiteSpace(designation.MailAlias))
             {
                 try
                 {
-                    var mailAddress = new MailAddress(dept.MailAlias);
-                    if (mailAddress.Address != dept.MailAlias)
+                    var mailAddress = new MailAddress(designation.MailAlias);
+                    if (mailAddress.Address != designation.MailAlias)
                     {
                         result.Status = false;
                         result.StatusMessage = "Invalid Mail alias format.";
